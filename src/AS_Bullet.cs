@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class AS_Bullet : MonoBehaviour
+{
+    public int Damage = 10;
+    public float HitForce = 5;
+}

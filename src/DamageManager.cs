@@ -1,0 +1,6 @@
+using UnityEngine;
+
+// The parts only look it up.
+public class DamageManager : MonoBehaviour
+{
+}
