@@ -22,7 +22,7 @@ public class Hit_Body : AS_BulletHiter
     {
         if (damageManage)
         {
-            isHead = true;
+            isHead = false;
             int damage = (int)(bullet.Damage * DamageMult);
         }
 

@@ -26,10 +26,10 @@ public class Hit_Head : AS_BulletHiter
         }
         if (RootObject.GetComponent<Status>())
         {
-            // Head hits deal three times the bullet damage with fixed reaction 2, outside the 0 or
-            // 1 that body hits use.
+            // Head hits deal DamageMult times the bullet damage with fixed reaction 2, outside the 0
+            // or 1 that body hits use.
             RootObject.GetComponent<Status>().ApplyDamage(
-                     bullet.Damage * 3, bullet.transform.forward * bullet.HitForce, 2);
+                     (int)(bullet.Damage * DamageMult), bullet.transform.forward * bullet.HitForce, 2);
         }
 
 

@@ -46,7 +46,7 @@ public static class Application { public static int targetFrameRate; }
 public static class Time { public static float deltaTime = 0.02f; }
 public static class Random { public static int Range(int min, int max) => System.Random.Shared.Next(min, max); }
 public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
-public class Collider : Component { public float radius = 0.5f; } // a sphere
+public class Collider : Component { } // a sphere of radius 0.5
 public struct RaycastHit { public Vector3 point; public Collider collider; }
 public static class Physics
 {
@@ -58,7 +58,7 @@ public static class Physics
         {
             var t = Vector3.Dot(c.transform.position - origin, d);
             var off = c.transform.position - origin - d * t;
-            if (t > 0 && Vector3.Dot(off, off) <= c.radius * c.radius) { hit = new() { point = origin + d * t, collider = c }; return true; }
+            if (t > 0 && Vector3.Dot(off, off) <= 0.25f) { hit = new() { point = origin + d * t, collider = c }; return true; }
         }
         return false;
     }

@@ -27,12 +27,14 @@ public class GameTests
         var status = GameObject.Find("Enemy").GetComponent<Status>();
         Assert.Equal(90, status.HP);
         Assert.InRange(status.HitReaction, 0, 1);
+        Assert.False(GameObject.Find("Body").GetComponent<Hit_Body>().isHead);
         var input = GameObject.Find("Player").GetComponent<FPSInputController>();
         input.Is_shooitng(false);
         Assert.Equal(90, status.HP);
+        GameObject.Find("Head").GetComponent<Hit_Head>().DamageMult = 2;
         GameObject.scene.Remove(GameObject.Find("MP5KA4"));
         input.Is_shooitng(true);
-        Assert.Equal(60, status.HP);
+        Assert.Equal(70, status.HP);
         Assert.Equal(2, status.HitReaction);
     }
 }
