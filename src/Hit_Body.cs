@@ -23,7 +23,6 @@ public class Hit_Body : AS_BulletHiter
         if (damageManage)
         {
             isHead = false;
-            int damage = (int)(bullet.Damage * DamageMult);
         }
 
         if (RootObject.GetComponent<Status>())

@@ -22,7 +22,6 @@ public class Hit_Head : AS_BulletHiter
         if (damageManage)
         {
             isHead = true;
-            int damage = (int)(bullet.Damage * DamageMult);
         }
         if (RootObject.GetComponent<Status>())
         {
